@@ -21,12 +21,12 @@ public class PerlinRotate : MonoBehaviour
     private void LateUpdate()
     {
         // Perlin noise is in the range 0 - 1, so subtracting 0.5 centres it on zero.
-        float xPerilExpect = (Mathf.PerlinNoise(0, (Time.time * m_SwaySpeed)) - 0.5f);
+        float xBaseNoise = (Mathf.PerlinNoise(0, (Time.time * m_SwaySpeed)) - 0.5f);
         // The +100 offset samples separate noise, so y sways independently of x.
-        float yPerilExpect = (Mathf.PerlinNoise(0, (Time.time * m_SwaySpeed) + 100) - 0.5f);
+        float yBaseNoise = (Mathf.PerlinNoise(0, (Time.time * m_SwaySpeed) + 100) - 0.5f);
 
-        xPerilExpect *= m_BaseSwayAmount;
-        yPerilExpect *= m_BaseSwayAmount;
+        xBaseNoise *= m_BaseSwayAmount;
+        yBaseNoise *= m_BaseSwayAmount;
 
         // Reuses the base samples; bias shifts them off zero, adding a steady one-way push.
         float xTrackingNoise = (Mathf.PerlinNoise(0, (Time.time * m_SwaySpeed)) - 0.5f + m_TrackingBias);
@@ -35,6 +35,6 @@ public class PerlinRotate : MonoBehaviour
         xTrackingNoise *= -m_TrackingSwayAmount;
         yTrackingNoise *= m_TrackingSwayAmount;
         // Rotate adds to the current rotation, so these values accumulate every frame.
-        transform.Rotate(xPerilExpect + xTrackingNoise, yPerilExpect + yTrackingNoise, 0.0f);
+        transform.Rotate(xBaseNoise + xTrackingNoise, yBaseNoise + yTrackingNoise, 0.0f);
     }
 }
